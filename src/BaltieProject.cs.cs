@@ -21,9 +21,9 @@ namespace BaltieProject
 				catch (XThreadAbortException)
 				{
 				}
-				catch (Exception t)
+				catch (Exception ex)
 				{
-					Console.WriteLine(t.ToString());
+					Console.WriteLine(ex.ToString());
 					XConsoleUtility.WaitForKey();
 				}
 		}
